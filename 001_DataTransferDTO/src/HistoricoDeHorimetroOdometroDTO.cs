@@ -27,7 +27,7 @@ namespace DataTransfer.DTO
                     return;
                 }
                 this.item = value;
-                historicoDeHorimetroOdometroDTO.nqm(jz.Item);
+                historicoDeHorimetroOdometroDTO.OnPropertyChanged(enumPropriedadeHistoricoDeHorimetroOdometro.Item);
             }
         }
 
@@ -48,7 +48,7 @@ namespace DataTransfer.DTO
                     return;
                 }
                 this.leituras = value;
-                historicoDeHorimetroOdometroDTO.nqm(jz.Leituras);
+                historicoDeHorimetroOdometroDTO.OnPropertyChanged(enumPropriedadeHistoricoDeHorimetroOdometro.Leituras);
             }
         }
 
@@ -119,7 +119,7 @@ namespace DataTransfer.DTO
                         return;
                     }
                     this.idItemDeImobilizado = value;
-                    leitura.nqm(jz.IdItemDeImobilizado);
+                    leitura.OnPropertyChanged(enumPropriedadeHistoricoDeHorimetroOdometro.IdItemDeImobilizado);
                 }
             }
 
@@ -142,7 +142,7 @@ namespace DataTransfer.DTO
                     // The stored value is always tagged as UTC without converting it, so a local
                     // or unspecified time keeps its clock reading and only its Kind changes.
                     this.dataDeReferencia = System.DateTime.SpecifyKind(value, System.DateTimeKind.Utc);
-                    leitura.nqm(jz.DataDeReferencia);
+                    leitura.OnPropertyChanged(enumPropriedadeHistoricoDeHorimetroOdometro.DataDeReferencia);
                 }
             }
 
@@ -162,7 +162,7 @@ namespace DataTransfer.DTO
                         return;
                     }
                     this.origem = value;
-                    leitura.nqm(jz.Origem);
+                    leitura.OnPropertyChanged(enumPropriedadeHistoricoDeHorimetroOdometro.Origem);
                 }
             }
 
@@ -180,7 +180,7 @@ namespace DataTransfer.DTO
                         return;
                     }
                     this.idOrigem = value;
-                    leitura.nqm(jz.IdOrigem);
+                    leitura.OnPropertyChanged(enumPropriedadeHistoricoDeHorimetroOdometro.IdOrigem);
                 }
             }
 
@@ -198,7 +198,7 @@ namespace DataTransfer.DTO
                         return;
                     }
                     this.detalhes = value;
-                    leitura.nqm(jz.Detalhes);
+                    leitura.OnPropertyChanged(enumPropriedadeHistoricoDeHorimetroOdometro.Detalhes);
                 }
             }
 
@@ -218,7 +218,7 @@ namespace DataTransfer.DTO
                         return;
                     }
                     this.valor = value;
-                    leitura.nqm(jz.Valor);
+                    leitura.OnPropertyChanged(enumPropriedadeHistoricoDeHorimetroOdometro.Valor);
                 }
             }
 
