@@ -19,7 +19,6 @@ namespace DataTransfer.DTO
             }
             set
             {
-                HistoricoDeHorimetroOdometroDTO historicoDeHorimetroOdometroDTO = this;
                 // ItemDeImobilizado does not override Equals, so this is a reference comparison;
                 // changing Id or other members of the current item raises no notification here.
                 if (object.Equals(this.item, value))
@@ -27,7 +26,7 @@ namespace DataTransfer.DTO
                     return;
                 }
                 this.item = value;
-                historicoDeHorimetroOdometroDTO.OnPropertyChanged(enumPropriedadeHistoricoDeHorimetroOdometro.Item);
+                OnPropertyChanged(enumPropriedadeHistoricoDeHorimetroOdometro.Item);
             }
         }
 
@@ -39,7 +38,6 @@ namespace DataTransfer.DTO
             }
             set
             {
-                HistoricoDeHorimetroOdometroDTO historicoDeHorimetroOdometroDTO = this;
                 // object.Equals on a list compares references, so replacing it with another list
                 // holding the same readings still notifies, while adding or removing items in the
                 // current list never does.
@@ -48,7 +46,7 @@ namespace DataTransfer.DTO
                     return;
                 }
                 this.leituras = value;
-                historicoDeHorimetroOdometroDTO.OnPropertyChanged(enumPropriedadeHistoricoDeHorimetroOdometro.Leituras);
+                OnPropertyChanged(enumPropriedadeHistoricoDeHorimetroOdometro.Leituras);
             }
         }
 
@@ -113,13 +111,12 @@ namespace DataTransfer.DTO
                 }
                 set
                 {
-                    HistoricoDeHorimetroOdometroDTO.Leitura leitura = this;
                     if (this.idItemDeImobilizado == value)
                     {
                         return;
                     }
                     this.idItemDeImobilizado = value;
-                    leitura.OnPropertyChanged(enumPropriedadeHistoricoDeHorimetroOdometro.IdItemDeImobilizado);
+                    OnPropertyChanged(enumPropriedadeHistoricoDeHorimetroOdometro.IdItemDeImobilizado);
                 }
             }
 
@@ -131,7 +128,6 @@ namespace DataTransfer.DTO
                 }
                 set
                 {
-                    HistoricoDeHorimetroOdometroDTO.Leitura leitura = this;
                     // DateTime.Equals compares ticks only and ignores Kind, so assigning the same
                     // instant with a different Kind returns here and leaves the stored Kind
                     // unchanged.
@@ -142,7 +138,7 @@ namespace DataTransfer.DTO
                     // The stored value is always tagged as UTC without converting it, so a local
                     // or unspecified time keeps its clock reading and only its Kind changes.
                     this.dataDeReferencia = System.DateTime.SpecifyKind(value, System.DateTimeKind.Utc);
-                    leitura.OnPropertyChanged(enumPropriedadeHistoricoDeHorimetroOdometro.DataDeReferencia);
+                    OnPropertyChanged(enumPropriedadeHistoricoDeHorimetroOdometro.DataDeReferencia);
                 }
             }
 
@@ -154,7 +150,6 @@ namespace DataTransfer.DTO
                 }
                 set
                 {
-                    HistoricoDeHorimetroOdometroDTO.Leitura leitura = this;
                     // Ordinal comparison makes the check case-sensitive, so a value differing only
                     // in letter case counts as a change and notifies.
                     if (string.Equals(this.origem, value, System.StringComparison.Ordinal))
@@ -162,7 +157,7 @@ namespace DataTransfer.DTO
                         return;
                     }
                     this.origem = value;
-                    leitura.OnPropertyChanged(enumPropriedadeHistoricoDeHorimetroOdometro.Origem);
+                    OnPropertyChanged(enumPropriedadeHistoricoDeHorimetroOdometro.Origem);
                 }
             }
 
@@ -174,13 +169,12 @@ namespace DataTransfer.DTO
                 }
                 set
                 {
-                    HistoricoDeHorimetroOdometroDTO.Leitura leitura = this;
                     if (this.idOrigem == value)
                     {
                         return;
                     }
                     this.idOrigem = value;
-                    leitura.OnPropertyChanged(enumPropriedadeHistoricoDeHorimetroOdometro.IdOrigem);
+                    OnPropertyChanged(enumPropriedadeHistoricoDeHorimetroOdometro.IdOrigem);
                 }
             }
 
@@ -192,13 +186,12 @@ namespace DataTransfer.DTO
                 }
                 set
                 {
-                    HistoricoDeHorimetroOdometroDTO.Leitura leitura = this;
                     if (string.Equals(this.detalhes, value, System.StringComparison.Ordinal))
                     {
                         return;
                     }
                     this.detalhes = value;
-                    leitura.OnPropertyChanged(enumPropriedadeHistoricoDeHorimetroOdometro.Detalhes);
+                    OnPropertyChanged(enumPropriedadeHistoricoDeHorimetroOdometro.Detalhes);
                 }
             }
 
@@ -210,7 +203,6 @@ namespace DataTransfer.DTO
                 }
                 set
                 {
-                    HistoricoDeHorimetroOdometroDTO.Leitura leitura = this;
                     // decimal.Equals compares numeric value, so 1.0 and 1.00 are equal and the new
                     // scale is not stored.
                     if (decimal.Equals(this.valor, value))
@@ -218,7 +210,7 @@ namespace DataTransfer.DTO
                         return;
                     }
                     this.valor = value;
-                    leitura.OnPropertyChanged(enumPropriedadeHistoricoDeHorimetroOdometro.Valor);
+                    OnPropertyChanged(enumPropriedadeHistoricoDeHorimetroOdometro.Valor);
                 }
             }
 
