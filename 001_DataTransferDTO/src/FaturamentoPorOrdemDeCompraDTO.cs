@@ -65,11 +65,7 @@ namespace DataTransfer.DTO
 			}
 		}
 
-        /// <summary>
-        /// The field name differs from the property it backs; ValorTotalDosDescontos reads and
-        /// writes this field.
-        /// </summary>
-        private decimal _descontoporremessa;
+        private decimal _valortotaldosdescontos;
         /// <summary>
         /// Valor total dos descontos.
         /// </summary>
@@ -77,12 +73,12 @@ namespace DataTransfer.DTO
 		{
 			get
 			{
-				return this._descontoporremessa;
+				return this._valortotaldosdescontos;
 			}
 			set
 			{
-                if (this._descontoporremessa == value) return;
-                this._descontoporremessa = value;
+                if (this._valortotaldosdescontos == value) return;
+                this._valortotaldosdescontos = value;
                 OnPropertyChanged( enumPropriedadeOrdemDeCompraDeDespacho.ValorTotalDosDescontos );
 			}
 		}
