@@ -1,6 +1,4 @@
 using System;
-using System.Runtime.CompilerServices;
-using System.Xml.Serialization;
 using DataTransfer.Node;
 
 namespace DataTransfer.DTO
@@ -50,11 +48,6 @@ namespace DataTransfer.DTO
             }
         }
 
-        public HistoricoDeHorimetroOdometroDTO()
-        : base()
-        {
-        }
-
         /// <summary>
         /// Plain data holder with auto-properties that raise no change notifications, unlike the
         /// DTOBase types around it.
@@ -77,11 +70,6 @@ namespace DataTransfer.DTO
             {
                 get;
                 set;
-            }
-
-            public ItemDeImobilizado()
-            : base()
-            {
             }
         }
 
@@ -212,11 +200,6 @@ namespace DataTransfer.DTO
                     this.valor = value;
                     OnPropertyChanged(enumPropriedadeHistoricoDeHorimetroOdometro.Valor);
                 }
-            }
-
-            public Leitura()
-            : base()
-            {
             }
         }
     }
