@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using DataTransfer.Node;
 
 namespace DataTransfer.DTO
@@ -7,7 +8,7 @@ namespace DataTransfer.DTO
     {
         private ItemDeImobilizado item;
 
-        private System.Collections.Generic.List<Leitura> leituras;
+        private List<Leitura> leituras;
 
         public ItemDeImobilizado Item
         {
@@ -28,7 +29,7 @@ namespace DataTransfer.DTO
             }
         }
 
-        public System.Collections.Generic.List<Leitura> Leituras
+        public List<Leitura> Leituras
         {
             get
             {
@@ -79,7 +80,7 @@ namespace DataTransfer.DTO
         /// </summary>
         public class Leitura : DTOBase
         {
-            private System.DateTime dataDeReferencia;
+            private DateTime dataDeReferencia;
 
             private int idItemDeImobilizado;
 
@@ -108,7 +109,7 @@ namespace DataTransfer.DTO
                 }
             }
 
-            public System.DateTime DataDeReferencia
+            public DateTime DataDeReferencia
             {
                 get
                 {
@@ -119,13 +120,13 @@ namespace DataTransfer.DTO
                     // DateTime.Equals compares ticks only and ignores Kind, so assigning the same
                     // instant with a different Kind returns here and leaves the stored Kind
                     // unchanged.
-                    if (System.DateTime.Equals(this.dataDeReferencia, value))
+                    if (DateTime.Equals(this.dataDeReferencia, value))
                     {
                         return;
                     }
                     // The stored value is always tagged as UTC without converting it, so a local
                     // or unspecified time keeps its clock reading and only its Kind changes.
-                    this.dataDeReferencia = System.DateTime.SpecifyKind(value, System.DateTimeKind.Utc);
+                    this.dataDeReferencia = DateTime.SpecifyKind(value, DateTimeKind.Utc);
                     OnPropertyChanged(enumPropriedadeHistoricoDeHorimetroOdometro.DataDeReferencia);
                 }
             }
@@ -140,7 +141,7 @@ namespace DataTransfer.DTO
                 {
                     // Ordinal comparison makes the check case-sensitive, so a value differing only
                     // in letter case counts as a change and notifies.
-                    if (string.Equals(this.origem, value, System.StringComparison.Ordinal))
+                    if (string.Equals(this.origem, value, StringComparison.Ordinal))
                     {
                         return;
                     }
@@ -174,7 +175,7 @@ namespace DataTransfer.DTO
                 }
                 set
                 {
-                    if (string.Equals(this.detalhes, value, System.StringComparison.Ordinal))
+                    if (string.Equals(this.detalhes, value, StringComparison.Ordinal))
                     {
                         return;
                     }
